@@ -745,9 +745,9 @@ namespace Zephyr
         #region Sanitizer Stuff
         private void SanitizerMedianLengthNumericUpDownValueChanged(object sender, EventArgs e)
         {
-            // These two handlers keep the median length at least as long as the sigma length, by
-            // pushing the other box whenever one would break that rule.
-            if (this.sanitizerMedianLengthNumericUpDown.Value < this.sanitizerSigmaLengthNumericUpDown.Value)
+            // These two handlers keep the sigma length (the sanitizer's buffer) at least as long as
+            // the median length, by pushing the other box whenever one would break that rule.
+            if (this.sanitizerSigmaLengthNumericUpDown.Value < this.sanitizerMedianLengthNumericUpDown.Value)
             {
                 this.sanitizerSigmaLengthNumericUpDown.Value = this.sanitizerMedianLengthNumericUpDown.Value;
             }
@@ -755,7 +755,7 @@ namespace Zephyr
 
         private void SanitizerSigmaLengthNumericUpDownValueChanged(object sender, EventArgs e)
         {
-            if (this.sanitizerMedianLengthNumericUpDown.Value < this.sanitizerSigmaLengthNumericUpDown.Value)
+            if (this.sanitizerSigmaLengthNumericUpDown.Value < this.sanitizerMedianLengthNumericUpDown.Value)
             {
                 this.sanitizerMedianLengthNumericUpDown.Value = this.sanitizerSigmaLengthNumericUpDown.Value;
             }
