@@ -227,7 +227,7 @@ namespace Steema.TeeChart
 
     public class Export
     {
-        public Export(TChart chart)
+        internal Export(TChart chart)
         {
             this.Image = new ImageExport(chart);
         }
@@ -237,7 +237,7 @@ namespace Steema.TeeChart
 
     public class ImageExport
     {
-        public ImageExport(TChart chart)
+        internal ImageExport(TChart chart)
         {
             this.JPEG = new JpegFormat(chart);
         }
@@ -249,7 +249,7 @@ namespace Steema.TeeChart
     {
         private readonly TChart chart;
 
-        public JpegFormat(TChart chart)
+        internal JpegFormat(TChart chart)
         {
             this.chart = chart;
         }
