@@ -67,12 +67,13 @@ namespace Steema.TeeChart
             if (surface != null)
             {
                 var ys = surface.YValues.Where(IsFinite).DefaultIfEmpty(0).ToList();
-                this.DrawSurface(graphics, plot, surface, ys.Min(), ys.Max());
+                double lowest = ys.Min(), highest = ys.Max();
+                this.DrawSurface(graphics, plot, surface, lowest, highest);
                 this.Axes.Bottom.Fit(surface.XValues, out xMinimum, out xMaximum);
                 this.Axes.Depth.Fit(surface.ZValues, out leftMinimum, out leftMaximum);
                 foreach (var share in new[] { 0d, 0.5, 1 })
                 {
-                    var value = ys.Min() + ((ys.Max() - ys.Min()) * share);
+                    var value = lowest + ((highest - lowest) * share);
                     legend.Add(new KeyValuePair<string, Color>(value.ToString("0.##", CultureInfo.CurrentCulture), surface.PaletteColor(share)));
                 }
             }
