@@ -69,7 +69,7 @@ namespace Steema.TeeChart
         /// </summary>
         internal void Fit(IEnumerable<double> values, out double minimum, out double maximum)
         {
-            var finite = values.Where(value => !double.IsNaN(value) && !double.IsInfinity(value)).ToList();
+            var finite = values.Where(TChart.IsFinite).ToList();
             if (finite.Count > 0)
             {
                 if (this.AutomaticMinimum)

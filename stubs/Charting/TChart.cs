@@ -124,7 +124,7 @@ namespace Steema.TeeChart
             }
         }
 
-        private static bool IsFinite(double value)
+        internal static bool IsFinite(double value)
         {
             return !double.IsNaN(value) && !double.IsInfinity(value);
         }
