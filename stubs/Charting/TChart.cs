@@ -161,7 +161,7 @@ namespace Steema.TeeChart
 
         private void DrawSurface(Graphics graphics, Rectangle plot, Surface surface, double yMinimum, double yMaximum)
         {
-            // Seen from above: x across, z down, one cell per distinct x and z.
+            // Seen from above: x across, z up from the bottom, one cell per distinct x and z.
             var columns = surface.XValues.Distinct().OrderBy(x => x).Select((x, index) => new { x, index }).ToDictionary(cell => cell.x, cell => cell.index);
             var rows = surface.ZValues.Distinct().OrderBy(z => z).Select((z, index) => new { z, index }).ToDictionary(cell => cell.z, cell => cell.index);
             float width = (float)plot.Width / Math.Max(1, columns.Count), height = (float)plot.Height / Math.Max(1, rows.Count);
@@ -176,7 +176,7 @@ namespace Steema.TeeChart
                 var share = yMaximum > yMinimum ? (y - yMinimum) / (yMaximum - yMinimum) : 0;
                 using (var brush = new SolidBrush(surface.PaletteColor(share)))
                 {
-                    graphics.FillRectangle(brush, plot.Left + (columns[surface.XValues[point]] * width), plot.Top + (rows[surface.ZValues[point]] * height), width + 1, height + 1);
+                    graphics.FillRectangle(brush, plot.Left + (columns[surface.XValues[point]] * width), plot.Bottom - ((rows[surface.ZValues[point]] + 1) * height), width + 1, height + 1);
                 }
             }
         }
