@@ -103,11 +103,14 @@ namespace Zephyr.ComplexLib
         {
             // The number is first rendered as "(re+imi)" and then placed into the caller's format
             // as argument 0, so a format such as "{0}" or "[{0}]" wraps the whole number; a
-            // negative imaginary part gives "+-", as in "(1+-2i)".
+            // negative imaginary part gives "+-", as in "(1+-2i)". A format with no placeholder,
+            // such as "F2", formats each part, and no format gives the plain number.
+            if (format != null && format.IndexOf('{') < 0)
+            {
+                return (string.Format(formatProvider, "({0}+{1}i)", myReal.ToString(format, formatProvider), myImaginary.ToString(format, formatProvider)));
+            }
             string tempString = string.Format(formatProvider, "({0}+{1}i)", myReal, myImaginary);
-            // The format string must contain a valid {0} placeholder or string.Format throws
-            // FormatException.
-            return (string.Format(formatProvider, format, tempString));
+            return (string.Format(formatProvider, format ?? "{0}", tempString));
         }
 
         public override int GetHashCode()
@@ -170,6 +173,10 @@ namespace Zephyr.ComplexLib
         {
             if (obj is Complex)
                 return (this == (Complex)obj);
+            // Only a real number is compared; null, a string or any other object is not equal.
+            TypeCode objTypeCode = Convert.GetTypeCode(obj);
+            if (objTypeCode < TypeCode.SByte || objTypeCode > TypeCode.Decimal)
+                return false;
             return (this == obj);
         }
 
@@ -207,11 +214,9 @@ namespace Zephyr.ComplexLib
             bool complex2Infinity = double.IsInfinity(complex2.Real) || double.IsNaN(complex2.Real) ||
                                     double.IsInfinity(complex2.Imaginary) || double.IsNaN(complex2.Imaginary);
 
-            // By De Morgan this is true when the left number is finite and the right is not, or
-            // when the left magnitude is strictly greater; e.g. (3,4) > (0,4) because 5 > 4, but
-            // any finite number is never greater than a non-finite one under the magnitude test
-            // alone.
-            if (!((complex1Infinity || !complex2Infinity)
+            // By De Morgan this is true when the left number is non-finite and the right is not,
+            // or when the left magnitude is strictly greater; e.g. (3,4) > (0,4) because 5 > 4.
+            if (!((!complex1Infinity || complex2Infinity)
                 && !(CompMath.Magnitude(complex1) > CompMath.Magnitude(complex2))))
             {
                 return true;
@@ -281,7 +286,7 @@ namespace Zephyr.ComplexLib
             // Mirror of the > operator: true when the right number is non-finite and the left is
             // not, or when the left magnitude is strictly smaller; e.g. (0,4) < (3,4) because 4 <
             // 5.
-            if (!((complex2Infinity || !complex1Infinity)
+            if (!((!complex2Infinity || complex1Infinity)
                 && !(CompMath.Magnitude(complex1) < CompMath.Magnitude(complex2))))
             {
                 return true;

@@ -40,6 +40,10 @@ namespace Zephyr.Tests
             Assert.True(new Complex(3, 4) > new Complex(0, 4));
             Assert.True(new Complex(0, 4) < new Complex(3, 4));
             Assert.True(new Complex(double.PositiveInfinity, 0) > new Complex(3, 4));
+            Assert.False(new Complex(3, 4) > new Complex(double.PositiveInfinity, 0));
+            Assert.True(new Complex(3, 4) < new Complex(double.NaN, 0));
+            Assert.False(new Complex(double.NaN, 0) < new Complex(3, 4));
+            Assert.Equal(-1, new Complex(3, 4).CompareTo(new Complex(double.PositiveInfinity, 0)));
             Assert.True(new Complex(1, 0) <= new Complex(-1, 0));
             Assert.False(new Complex(1, 0) >= new Complex(-1, 0));
             Assert.Equal(0, new Complex(1, 0).CompareTo(new Complex(0, 1)));
@@ -47,6 +51,10 @@ namespace Zephyr.Tests
             Assert.Throws<ArgumentException>(() => new Complex(1, 0).CompareTo(1.0));
             Assert.True(new Complex(2, 0) == (object)2.0);
             Assert.True(new Complex(1, 2).Equals(new Complex(1, 2)));
+            Assert.True(new Complex(2, 0).Equals(2));
+            Assert.False(new Complex(0, 0).Equals(null));
+            Assert.False(new Complex(1, 0).Equals("1"));
+            Assert.False(new Complex(1, 0).Equals(new object()));
             Assert.True(new Complex(1, 2) != new Complex(2, 1));
         }
 
@@ -55,6 +63,8 @@ namespace Zephyr.Tests
         {
             Assert.Equal("(1.5+-2i)", new Complex(1.5, -2).ToString(CultureInfo.InvariantCulture));
             Assert.Equal("[(1+2i)]", new Complex(1, 2).ToString("[{0}]", CultureInfo.InvariantCulture));
+            Assert.Equal("(1.50+-2.00i)", new Complex(1.5, -2).ToString("F2", CultureInfo.InvariantCulture));
+            Assert.Equal("(1+2i)", string.Format(CultureInfo.InvariantCulture, "{0}", new Complex(1, 2)));
         }
 
         [Fact]
