@@ -175,7 +175,9 @@ namespace Zephyr.FastMathLib
             unsafe
             {
                 uint* arg = (uint*)&argument;
-                *arg = (*arg / 3) + 709921077;
+                // The sign bit is kept out of the division and put back, so a negative argument
+                // gives the negative cube root.
+                *arg = (((*arg & 0x7FFFFFFF) / 3) + 709921077) | (*arg & 0x80000000);
                 return argument;
             }
         }

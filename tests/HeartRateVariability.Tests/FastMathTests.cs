@@ -34,6 +34,7 @@ namespace Zephyr.Tests
                 Assert.InRange((FastMath.InverseSquareRoot(value) * Math.Sqrt(value)) - 1, -0.002, 0.002);
                 Assert.InRange((FastMath.SquareRoot(value) / Math.Sqrt(value)) - 1, -0.002, 0.002);
                 Assert.InRange((FastMath.CubeRoot(value) / Math.Pow(value, 1.0 / 3)) - 1, -0.04, 0.04);
+                Assert.InRange((FastMath.CubeRoot(-value) / -Math.Pow(value, 1.0 / 3)) - 1, -0.04, 0.04);
             }
 
             Assert.Equal(3f, FastMath.Log2(8));
