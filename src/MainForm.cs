@@ -240,16 +240,19 @@ namespace Zephyr
             }
             else
             {
-                // For the first beat there is no predecessor, so its "difference" is the whole
-                // interval. An 800 ms first beat adds 640000 to the squared queue.
+                // For the first beat there is no predecessor, so no successive difference is
+                // queued for it below, and its RMSSD and percentage points are 0.
                 previousSample = 0f;
             }
             //create the sample to sample difference.
             difference = (previousSample - sample);
             //we need the squared successive difference to help with the rmssd calc
-            this.successiveDifferenceSquaredQueue.Enqueue(difference * difference);
+            if (this.tachogramTimeDomainDataQueue.Count > 0)
+            {
+                this.successiveDifferenceSquaredQueue.Enqueue(difference * difference);
+            }
             //Root of the Mean of the sum of the squared successive differences.
-            currentRms = Math.Sqrt(this.successiveDifferenceSquaredQueue.Average());
+            currentRms = Math.Sqrt(this.successiveDifferenceSquaredQueue.DefaultIfEmpty().Average());
             //add it to the do graph data series
             this.rootMeanSquareSuccessiveDifferencesFastLine.Add(sampleCount, currentRms);
 
@@ -269,7 +272,7 @@ namespace Zephyr
             }
             // The percentage is taken over the differences currently in the window, not over all
             // beats seen so far.
-            this.significantDifferencePercentageFastLine.Add(sampleCount, 100d * exceedsLimit / this.successiveDifferenceSquaredQueue.Count);
+            this.significantDifferencePercentageFastLine.Add(sampleCount, 100d * exceedsLimit / Math.Max(1, this.successiveDifferenceSquaredQueue.Count));
 
             //keep the queue to the correct length.
             if (this.tachogramTimeDomainDataQueue.Count >= (int)this.statisticsLengthNumericUpDown.Value)
@@ -616,53 +619,59 @@ namespace Zephyr
             //Disable the controls while we're busy saving the file.
             this.ControlsEnabled(false);
 
-            //Write the header file stating what was selected when the dataset was created
-            textFile.WriteLine("Model Parameters");
-            textFile.Write(Environment.NewLine);
-
-            if(this.lastWasRolling)
+            try
             {
-                textFile.WriteLine("Rolling 50% overlapped PSD data.");
-            }
-            else
-            {
-                textFile.WriteLine("Block Processed PSD data");
-            }
-
-            textFile.WriteLine("Model Order(p) " + this.lastOrder.ToString(CultureInfo.InvariantCulture));
-            textFile.WriteLine("Sample Block Size " + this.lastSampleSize.ToString(CultureInfo.InvariantCulture));
-            textFile.Write(Environment.NewLine);
-
-            textFile.WriteLine("White Noise Variance,Coefficient 0, Coefficient 1, Coefficient 2,ect");
-
-            //write the model coefficients to the text file
-            for (int i = 0; i < this.whiteNoiseVarianceStore.Count; i++)
-            {
-                textFile.Write(this.whiteNoiseVarianceStore[i].ToString(CultureInfo.InvariantCulture) + ",");
-                var tmpArray = this.coefficientsStore[i];
-                foreach (var tmp in tmpArray)
-                {
-                    textFile.Write(tmp.ToString(CultureInfo.InvariantCulture) + ",");
-                }
+                //Write the header file stating what was selected when the dataset was created
+                textFile.WriteLine("Model Parameters");
                 textFile.Write(Environment.NewLine);
-            }
 
-            //write the PSD to the text file
-            textFile.WriteLine("PSD data with " + this.lastFrequencySteps.ToString(CultureInfo.InvariantCulture) + "steps between 0 and 0.5 c/b");
-            textFile.WriteLine("Frequency increases with column, each row is a new PSD.");
-            for (int i = 0; i < this.powerSpectralDensityStore.Count; i++)
-            {
-                var localArray = this.powerSpectralDensityStore[i];
-                foreach (var psdValue in localArray)
+                if(this.lastWasRolling)
                 {
-                    // Each value is followed by a comma, so every row ends with a trailing comma.
-                    textFile.Write(psdValue.ToString(CultureInfo.InvariantCulture) + ",");
+                    textFile.WriteLine("Rolling 50% overlapped PSD data.");
                 }
-                textFile.Write(Environment.NewLine);
-            }
+                else
+                {
+                    textFile.WriteLine("Block Processed PSD data");
+                }
 
-            textFile.Close();
-            this.ControlsEnabled(true);
+                textFile.WriteLine("Model Order(p) " + this.lastOrder.ToString(CultureInfo.InvariantCulture));
+                textFile.WriteLine("Sample Block Size " + this.lastSampleSize.ToString(CultureInfo.InvariantCulture));
+                textFile.Write(Environment.NewLine);
+
+                textFile.WriteLine("White Noise Variance,Coefficient 0, Coefficient 1, Coefficient 2,ect");
+
+                //write the model coefficients to the text file
+                for (int i = 0; i < this.whiteNoiseVarianceStore.Count; i++)
+                {
+                    textFile.Write(this.whiteNoiseVarianceStore[i].ToString(CultureInfo.InvariantCulture) + ",");
+                    var tmpArray = this.coefficientsStore[i];
+                    foreach (var tmp in tmpArray)
+                    {
+                        textFile.Write(tmp.ToString(CultureInfo.InvariantCulture) + ",");
+                    }
+                    textFile.Write(Environment.NewLine);
+                }
+
+                //write the PSD to the text file
+                textFile.WriteLine("PSD data with " + this.lastFrequencySteps.ToString(CultureInfo.InvariantCulture) + "steps between 0 and 0.5 c/b");
+                textFile.WriteLine("Frequency increases with column, each row is a new PSD.");
+                for (int i = 0; i < this.powerSpectralDensityStore.Count; i++)
+                {
+                    var localArray = this.powerSpectralDensityStore[i];
+                    foreach (var psdValue in localArray)
+                    {
+                        // Each value is followed by a comma, so every row ends with a trailing comma.
+                        textFile.Write(psdValue.ToString(CultureInfo.InvariantCulture) + ",");
+                    }
+                    textFile.Write(Environment.NewLine);
+                }
+            }
+            finally
+            {
+                // The file is closed even when a write fails.
+                textFile.Close();
+                this.ControlsEnabled(true);
+            }
         }
         #endregion
 

@@ -84,7 +84,17 @@ namespace Zephyr.Tests
                 }
 
                 Assert.Equal(sanitized.Skip(SanitizedBeats - 10).Average(), driver.Get<FastLine>("meanFastLine").YValues.Last(), 3);
-                Assert.All(driver.Get<FastLine>("significantDifferencePercentageFastLine").YValues, share => Assert.InRange(share, 0, 100));
+                var shares = driver.Get<FastLine>("significantDifferencePercentageFastLine").YValues;
+                Assert.All(shares, share => Assert.InRange(share, 0, 100));
+
+                // The first beat has no predecessor, so it adds no successive difference.
+                var window = (int)driver.Get<NumericUpDown>("rootMeanSquareSuccessiveDifferencesNumericUpDown").Value;
+                var limit = (double)driver.Get<NumericUpDown>("significantChangeLimitNumericUpDown").Value;
+                var differences = Enumerable.Range(1, window - 1).Select(beat => sanitized[beat] - sanitized[beat - 1]).ToList();
+                var rmssd = driver.Get<FastLine>("rootMeanSquareSuccessiveDifferencesFastLine").YValues;
+                Assert.Equal(0d, rmssd[0]);
+                Assert.Equal(Math.Sqrt(differences.Average(difference => difference * difference)), rmssd[window - 1], 3);
+                Assert.Equal(100d * differences.Count(difference => Math.Abs(difference) > limit) / differences.Count, shares[window - 1], 6);
 
                 var surface = driver.Get<Surface>("spectrogramSurface");
                 Assert.Equal(8 * 60, surface.YValues.Count);
