@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 
 namespace Zephyr
@@ -80,7 +79,7 @@ namespace Zephyr
                     average += sample;
                 }
                 // An empty buffer gives 0/0, which is NaN.
-                average /= mySamples.Count();
+                average /= mySamples.Length;
                 return average;
             }
         }
@@ -101,7 +100,7 @@ namespace Zephyr
                     float variance = (sample - Average);
                     variance *= variance;
                     // Divides by n, not n-1, giving the population variance.
-                    variance /= mySamples.Count();
+                    variance /= mySamples.Length;
                     accumulate += variance;
                 }
 
@@ -126,23 +125,21 @@ namespace Zephyr
         {
             get
             {
-                IEnumerable<float> sortedEnumerableArray = null;
                 float[] sampleArray = new float[myMedianLength];
 
                 // Collects the myMedianLength most recent samples, newest first; myMedianLength
                 // must not exceed the buffer size.
-                for (int i = 0, j = 0 - 1; j >= (myMedianLength * -1); j--)
+                for (int i = 0, j = -1; j >= -myMedianLength; j--)
                 {
                     sampleArray[i] = DereferenceSample(j);
                     i++;
                 }
 
-                sortedEnumerableArray = sampleArray.OrderBy((sample) => sample);
-                sampleArray = sortedEnumerableArray.ToArray();
+                sampleArray = sampleArray.OrderBy(sample => sample).ToArray();
 
                 // Picks element ceil((n+1)/2)-1: for n = 5 that is index 2, the true median; for n
                 // = 4 it is index 2, the upper of the two middle values rather than their mean.
-                return sampleArray[(int)Math.Ceiling((double)((double)(sampleArray.Count()) + 1) / 2.0) - 1];
+                return sampleArray[(int)Math.Ceiling((sampleArray.Length + 1) / 2.0) - 1];
             }
         }
 
@@ -182,9 +179,7 @@ namespace Zephyr
             }
             else
             {
-                var answer = new float[1];
-                answer[0] = sample;
-                return answer;
+                return new float[] { sample };
             }
         }
     }
