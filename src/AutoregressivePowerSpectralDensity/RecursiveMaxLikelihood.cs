@@ -1,5 +1,4 @@
 using System;
-using Zephyr.FastMathLib;
 using Zephyr.ComplexLib;
 
 namespace Zephyr.AutoregressivePowerSpectralDensity
@@ -27,7 +26,7 @@ namespace Zephyr.AutoregressivePowerSpectralDensity
         private float[,] reflectCoefficient;
         private float[] myCoefficients;
         /// <summary>
-        /// Lag-product sums indexed [sum, Delta], built once per estimate by GenerateSMatrixLookup.
+        /// Lag-product sums indexed [sum, delta], built once per estimate by GenerateSMatrixLookup.
         /// </summary>
         private float[,] sMatrix;
         /// <summary>
@@ -177,22 +176,19 @@ namespace Zephyr.AutoregressivePowerSpectralDensity
         private int LikelihoodFunction(int recursion)
         {
             float maxMLValue = float.NegativeInfinity;
-            float tempTime1;
+            float candidateError;
             float tempMLValue = 0;
             int maxMLRootIndex = 0;
 
             for (int rootIndex = 0; rootIndex < 3; rootIndex++)
             {
-                if (roots[rootIndex] < -1.0f || roots[rootIndex] > 1.0f)
-                {
-                }
-                else
+                if (!(roots[rootIndex] < -1.0f || roots[rootIndex] > 1.0f))
                 {
                     // Prediction error the model would have if this root were taken as the
                     // reflection coefficient; the same formula updates error after the choice.
-                    tempTime1 = error + (2.0f * roots[rootIndex] * c) + (roots[rootIndex] * roots[rootIndex] * d);
+                    candidateError = error + (2.0f * roots[rootIndex] * c) + (roots[rootIndex] * roots[rootIndex] * d);
                     tempMLValue = ((recursion / 2.0f) * Log10(1.0f - (roots[rootIndex] * roots[rootIndex]))) -
-                                  (mySampleSize / 2.0f * Log10(tempTime1 / mySampleSize));  
+                                  (mySampleSize / 2.0f * Log10(candidateError / mySampleSize));  
 
                     if (tempMLValue > maxMLValue)
                     {
@@ -214,7 +210,7 @@ namespace Zephyr.AutoregressivePowerSpectralDensity
 
         private int CubicEquationRealSolver()
         {
-            float q, r, theta, center, rSquared, qCubed, value;
+            float q, r, theta, center, amplitude, qCubed, value;
             int numberOfRealRoots;
 
             // Standard trigonometric/Cardano reduction for x^3 + a2 x^2 + a1 x + a0 = 0, with q =
@@ -233,14 +229,14 @@ namespace Zephyr.AutoregressivePowerSpectralDensity
                 numberOfRealRoots = 3;
                 theta = Atan2(SquareRoot(qCubed - r * r), r);
 
-                // The name aside, this holds -2*sqrt(q), the amplitude of the three cosine roots.
-                rSquared = -2 * SquareRoot(q);
+                // -2*sqrt(q) is the amplitude of the three cosine roots.
+                amplitude = -2 * SquareRoot(q);
 
-                roots[0] = (float)(rSquared * Cos(theta / 3) - center);
+                roots[0] = amplitude * Cos(theta / 3) - center;
                 // The three roots come from angle offsets of 0, 2π and 4π before the division by
                 // 3.
-                roots[1] = (float)(rSquared * Cos((theta + 2 * (float)Math.PI) / 3) - center);
-                roots[2] = (float)(rSquared * Cos((theta + 4 * (float)Math.PI) / 3) - center);
+                roots[1] = amplitude * Cos((theta + 2 * (float)Math.PI) / 3) - center;
+                roots[2] = amplitude * Cos((theta + 4 * (float)Math.PI) / 3) - center;
             }
             else
             {
@@ -264,17 +260,17 @@ namespace Zephyr.AutoregressivePowerSpectralDensity
 
         private void GenerateSMatrixLookup()
         {
-            for (int Delta = 0; Delta <= myOrder; Delta++)
+            for (int delta = 0; delta <= myOrder; delta++)
             {
                 for (int sum = 0; sum <= myOrder; sum++)
                 {
-                    sMatrix[sum, Delta] = 0;
+                    sMatrix[sum, delta] = 0;
 
                     // Only pairs where both indices fit in the buffer are summed, so larger lags
-                    // add fewer products; e.g. N = 10 with sum 2 and Delta 1 adds i = 0..6.
-                    for (int i = 0; i <= mySampleSize - 1 - sum - Delta; i++)
+                    // add fewer products; e.g. N = 10 with sum 2 and delta 1 adds i = 0..6.
+                    for (int i = 0; i <= mySampleSize - 1 - sum - delta; i++)
                     {
-                        sMatrix[sum, Delta] += DereferenceSample(i + sum) * DereferenceSample(i + Delta);
+                        sMatrix[sum, delta] += DereferenceSample(i + sum) * DereferenceSample(i + delta);
                     }
                 }
             }
@@ -358,7 +354,7 @@ namespace Zephyr.AutoregressivePowerSpectralDensity
         {
             // Linear map of step onto [0, 0.5] cycles per sample; e.g. step 25 of 100 frequencies
             // gives 0.125. Step 0 yields 0, not a value above zero.
-            return (float)(step * (0.5f / numberOfFrequencies));
+            return step * (0.5f / numberOfFrequencies);
         }
 
         private static Complex[] GenerateFrequencyExponentLookup(int numberOfFrequencies, int order)
@@ -439,7 +435,7 @@ namespace Zephyr.AutoregressivePowerSpectralDensity
 
         private static float FastAbs(float value)
         {
-            return (float)Math.Abs(value);
+            return Math.Abs(value);
         }
 
         private static float Atan2(float opposite, float adjacent)
