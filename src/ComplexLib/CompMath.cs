@@ -71,7 +71,7 @@ namespace Zephyr.ComplexLib
             double radius = Math.Pow(Magnitude(argument), power);
             // Principal-branch phase times the power; for non-integer powers the result is one
             // branch only.
-            double angle = (double)power * Phase(argument);
+            double angle = power * Phase(argument);
             
             return FromPolar(radius, angle);
         }

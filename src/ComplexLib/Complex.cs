@@ -264,9 +264,9 @@ namespace Zephyr.ComplexLib
             return (tempComplex1 >= complex2);
         }
 
-        public static bool operator >=(Complex complex1, Object Value2)
+        public static bool operator >=(Complex complex1, Object value2)
         {
-            double tempValue2 = Convert.ToDouble(Value2, CultureInfo.InvariantCulture);
+            double tempValue2 = Convert.ToDouble(value2, CultureInfo.InvariantCulture);
             Complex tempComplex2 = new Complex(tempValue2, 0);
 
             return (complex1 >= tempComplex2);
@@ -330,9 +330,9 @@ namespace Zephyr.ComplexLib
             return (tempComplex1 <= complex2);
         }
 
-        public static bool operator <=(Complex complex1, Object Value2)
+        public static bool operator <=(Complex complex1, Object value2)
         {
-            double tempValue2 = Convert.ToDouble(Value2, CultureInfo.InvariantCulture);
+            double tempValue2 = Convert.ToDouble(value2, CultureInfo.InvariantCulture);
             Complex tempComplex2 = new Complex(tempValue2, 0);
 
             return (complex1 <= tempComplex2);

@@ -20,7 +20,7 @@ namespace Zephyr.FastMathLib
             // Multiplies by 683565275 and back to snap arg to the nearest representable step; the
             // long cast overflows for large |arg|, and the polynomial below is only accurate for
             // arg within [-π, π].
-            float tempx = (float)((int)(long)(683565275f * arg) / 683565275f);
+            float tempx = (int)(long)(683565275f * arg) / 683565275f;
 
             // Parabolic fit 4/π·x - 4/π²·x|x|, exact at 0, ±π/2 and ±π.
             result = 1.27323954f * tempx + (-0.405284735f) * tempx * FastAbs(tempx);
@@ -109,13 +109,13 @@ namespace Zephyr.FastMathLib
         {
             unsafe
             {
-                float Result;
-                int exponentcalc = *(int*)&argument;
+                float result;
+                int argumentAsInt = *(int*)&argument;
                 // Unbiased exponent plus mantissa fraction as a linear approximation; e.g. 8.0
                 // gives exactly 3 and 3.0 gives 1.5 instead of about 1.585. Zero, negative and
                 // denormal inputs give meaningless results.
-                Result = (((exponentcalc & (0x7F800000)) >> 23) - 127) + (float)((exponentcalc & (0x007FFFFF))) / (float)(8388608);
-                return Result;
+                result = (((argumentAsInt & 0x7F800000) >> 23) - 127) + (float)(argumentAsInt & 0x007FFFFF) / 8388608;
+                return result;
             }
         }
 
@@ -140,7 +140,7 @@ namespace Zephyr.FastMathLib
         {
             unsafe
             {
-                float HalfOperand = 0.5f * value;
+                float halfOperand = 0.5f * value;
                 int valueAsInt = *(int*)&value;
 
                 // Halving the integer bits halves the exponent, giving a first guess for
@@ -148,7 +148,7 @@ namespace Zephyr.FastMathLib
                 valueAsInt = 0x5f375a86 - (valueAsInt >> 1); // Based on reference paper.
                 value = *(float*)&valueAsInt;
                 // One Newton step y(1.5 - 0.5·x·y²) brings the error to about 0.2%.
-                value *= 1.5f - HalfOperand * value * value; // One Iteration of Newton's method
+                value *= 1.5f - halfOperand * value * value; // One Iteration of Newton's method
                 return value;
             }
         }
