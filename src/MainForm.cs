@@ -77,7 +77,7 @@ namespace Zephyr
             //set up the data processors
             AutoregressivePowerSpectralDensity.RecursiveMaxLikelihood rmlspectrogram = new AutoregressivePowerSpectralDensity.RecursiveMaxLikelihood((int)this.samplesNumericUpDown.Value, (int)this.modelOrderNumericUpDown.Value);
             Sanitizer sanitizer = new Sanitizer((int)this.sanitizerMedianLengthNumericUpDown.Value, (int)this.sanitizerSigmaLengthNumericUpDown.Value, (float)this.sanitizerWindowNumericUpDown.Value);
-            double[] anArray = new double[(int)this.frequencyStepsNumericUpDown.Value];
+            double[] spectrum = new double[(int)this.frequencyStepsNumericUpDown.Value];
 
             //Clear out the data stores ready for new data.
             this.ClearResultStores();
@@ -121,18 +121,18 @@ namespace Zephyr
                 var sampleValue = float.Parse(lineData[PULSE_PERIOD_COLUMN], CultureInfo.InvariantCulture);
 
                 //Centered rolling window to correct missed beats or false triggers.
-                var correctedSampleQueue = sanitizer.AddSample(sampleValue);
+                var correctedSamples = sanitizer.AddSample(sampleValue);
                 // The sanitizer's centred window can hand back zero, one or several corrected
                 // beats for one raw beat, so every returned beat is processed and counted
                 // separately.
-                for (int index = 0; index < correctedSampleQueue.Length; index++)
+                for (int index = 0; index < correctedSamples.Length; index++)
                 {
-                    var correctedSample = correctedSampleQueue[index];
+                    var correctedSample = correctedSamples[index];
                     //update the tachogram series on the tachogram graph
                     this.tachogramSeries.Add(correctedSample);
 
                     //The normal processing of the autoregression and power spectral density is shown below        
-                    rmlspectrogram.AddSample((float)correctedSample / 1000.0f);
+                    rmlspectrogram.AddSample(correctedSample / 1000.0f);
                     sampleIterator++;
 
                     bool calculate = false;
@@ -174,11 +174,11 @@ namespace Zephyr
                         this.whiteNoiseVarianceStore.Add(rmlspectrogram.WhiteNoiseVariance);
                         for (int frequencyStep = 0; frequencyStep < this.frequencyStepsNumericUpDown.Value; frequencyStep++)
                         {
-                            anArray[frequencyStep] = rmlspectrogram.PowerSpectralDensity(frequencyStep, (int)this.frequencyStepsNumericUpDown.Value);
+                            spectrum[frequencyStep] = rmlspectrogram.PowerSpectralDensity(frequencyStep, (int)this.frequencyStepsNumericUpDown.Value);
                         }
-                        // anArray is reused for every spectrum, so the stored row must be a copy
+                        // spectrum is reused for every fit, so the stored row must be a copy
                         // or every row would end up holding the last spectrum.
-                        this.powerSpectralDensityStore.Add((double[])anArray.Clone());
+                        this.powerSpectralDensityStore.Add((double[])spectrum.Clone());
                     }
 
                     // Runs for every corrected beat, including the first and including beats that
@@ -218,12 +218,12 @@ namespace Zephyr
         private void SendToTimeDomainGraphs(float sample, int sampleCount)
         {
             float previousSample, difference;
-            double currentRms, range;
+            double currentRms;
 
             double mean = 0d, runningTotal;
-            double meanSquaredRunningMean;
+            double squaredDeviation;
             double actualDifference;
-            double fStdDev = 0d;
+            double standardDeviation = 0d;
 
             //keep the rmssd queue at the correct length.
             if (this.successiveDifferenceSquaredQueue.Count >= (int)this.rootMeanSquareSuccessiveDifferencesNumericUpDown.Value)
@@ -257,15 +257,14 @@ namespace Zephyr
             this.rootMeanSquareSuccessiveDifferencesFastLine.Add(sampleCount, currentRms);
 
             int exceedsLimit = 0;
-            float tmpFloat;
-            foreach (var rmssqValue in this.successiveDifferenceSquaredQueue)
+            float absoluteDifference;
+            foreach (var squaredDifference in this.successiveDifferenceSquaredQueue)
             {
-                range = (double)rmssqValue;
-                tmpFloat = (float)Math.Sqrt(range);
+                absoluteDifference = (float)Math.Sqrt(squaredDifference);
                 // Each stored square is rooted back to the absolute successive difference and
                 // compared with the limit in ms. With a limit of 50, a 60 ms jump counts and a 40
                 // ms jump does not.
-                if (tmpFloat > (double)this.significantChangeLimitNumericUpDown.Value)
+                if (absoluteDifference > (double)this.significantChangeLimitNumericUpDown.Value)
                 {
                     exceedsLimit++;
                 }
@@ -296,15 +295,15 @@ namespace Zephyr
             runningTotal = 0d;
             foreach (var queueSample in this.tachogramTimeDomainDataQueue)
             {
-                actualDifference = (float)queueSample - mean;
-                meanSquaredRunningMean = actualDifference * actualDifference;
+                actualDifference = queueSample - mean;
+                squaredDeviation = actualDifference * actualDifference;
                 // Dividing each term by N gives the population standard deviation, not the N-1
                 // sample form. For 800 and 900 the result is 50.
-                meanSquaredRunningMean /= this.tachogramTimeDomainDataQueue.Count();
-                runningTotal += meanSquaredRunningMean;
+                squaredDeviation /= this.tachogramTimeDomainDataQueue.Count;
+                runningTotal += squaredDeviation;
             }
-            fStdDev = Math.Sqrt(runningTotal);
-            this.standardDevFastLine.Add(sampleCount, fStdDev);
+            standardDeviation = Math.Sqrt(runningTotal);
+            this.standardDevFastLine.Add(sampleCount, standardDeviation);
         }
 
         #endregion
@@ -315,7 +314,7 @@ namespace Zephyr
         {
             double dAreaHigh, dAreaLow;
             float frequency;
-            double anotherValue, area;
+            double power, area;
             for (int i = 0; i < this.powerSpectralDensityStore.Count; i++)
             {
                 dAreaHigh = 0.0;
@@ -325,26 +324,26 @@ namespace Zephyr
                 for (int j = 0; j < this.frequencyStepsNumericUpDown.Value; j++)
                 {
                     frequency = AutoregressivePowerSpectralDensity.RecursiveMaxLikelihood.Frequency(j, (int)this.frequencyStepsNumericUpDown.Value);
-                    anotherValue = powerSpectralDensityStore[i][j];
+                    power = powerSpectralDensityStore[i][j];
 
                     // The bounds are strict, so a step exactly on 0.03, 0.15 or 0.40 falls in no
                     // band. A step at 0.15 is counted in neither LF nor HF, but it still adds to
                     // the total.
                     if (frequency > LF_BAND_BOTTOM && frequency < LF_BAND_TOP)
                     {
-                        dAreaLow += anotherValue;
+                        dAreaLow += power;
                     }
 
-                    if (frequency > LF_BAND_TOP && frequency < HF_BAND_TOP)
+                    if (frequency > HF_BAND_BOTTOM && frequency < HF_BAND_TOP)
                     {
-                        dAreaHigh += anotherValue;
+                        dAreaHigh += power;
                     }
 
                     // Total power is everything above the lowest band, up to the top step, so it
                     // includes power above 0.40. LF% plus HF% can therefore be below 100.
                     if(frequency > LF_BAND_BOTTOM)
                     {
-                        area += anotherValue;
+                        area += power;
                     }
                 }
                 // The x value is the spectrum's index in the store, not a beat number.
@@ -362,8 +361,8 @@ namespace Zephyr
         /// </summary>
         private void SendToSpectrogramSurface(int sampleCount)
         {
-            float dFrequency;
-            double dLargeVal;
+            float frequency;
+            double totalPower;
             int frequencyStep;
 
             if (this.NormalizedUnitsCheckBox.Checked)
@@ -378,23 +377,22 @@ namespace Zephyr
             for (int dataLine = 0; dataLine < this.powerSpectralDensityStore.Count; dataLine++)
             {
                 //set up for scaling the useful range into % of total power
-                dLargeVal = 0.0; //total power
+                totalPower = 0.0;
                 for (frequencyStep = 0; frequencyStep < this.frequencyStepsNumericUpDown.Value; frequencyStep++)
                 {
-                    dFrequency = AutoregressivePowerSpectralDensity.RecursiveMaxLikelihood.Frequency(frequencyStep, (int)this.frequencyStepsNumericUpDown.Value);
                     // The normalising total sums every step, including those below 0.03 that are
                     // not drawn. The normalised dB values are therefore relative to the whole
                     // spectrum.
-                    dLargeVal += this.powerSpectralDensityStore[dataLine][frequencyStep];
+                    totalPower += this.powerSpectralDensityStore[dataLine][frequencyStep];
                 }
 
                 //now do the series
                 for (frequencyStep = 0; frequencyStep < this.frequencyStepsNumericUpDown.Value; frequencyStep++)
                 {
-                    dFrequency = AutoregressivePowerSpectralDensity.RecursiveMaxLikelihood.Frequency(frequencyStep, (int)this.frequencyStepsNumericUpDown.Value);
+                    frequency = AutoregressivePowerSpectralDensity.RecursiveMaxLikelihood.Frequency(frequencyStep, (int)this.frequencyStepsNumericUpDown.Value);
                     // Steps below 0.03 c/b are left off the surface, so the lowest frequencies do
                     // not dominate the colour scale.
-                    if (dFrequency < 0.03f)
+                    if (frequency < ULF_BAND_TOP)
                     {
                         continue;
                     }
@@ -403,13 +401,13 @@ namespace Zephyr
                     {
                         // Normalised mode plots each step's share of the total in dB. A step
                         // holding 10% of the power is drawn at -10 dB.
-                        this.spectrogramSurface.Add(Math.Round(AutoregressivePowerSpectralDensity.RecursiveMaxLikelihood.Frequency(frequencyStep, (int)this.frequencyStepsNumericUpDown.Value), 3), 
-                            10.0 * Math.Log10(this.powerSpectralDensityStore[dataLine][frequencyStep] / dLargeVal),
+                        this.spectrogramSurface.Add(Math.Round(frequency, 3), 
+                            10.0 * Math.Log10(this.powerSpectralDensityStore[dataLine][frequencyStep] / totalPower),
                             dataLine);
                     }
                     else
                     {
-                        this.spectrogramSurface.Add(Math.Round(AutoregressivePowerSpectralDensity.RecursiveMaxLikelihood.Frequency(frequencyStep, (int)this.frequencyStepsNumericUpDown.Value), 3),
+                        this.spectrogramSurface.Add(Math.Round(frequency, 3),
                             10.0 * Math.Log10(this.powerSpectralDensityStore[dataLine][frequencyStep]),
                             dataLine);
                     }
@@ -417,8 +415,8 @@ namespace Zephyr
                 // The noise variance is spread over the beat axis so it lines up with the
                 // tachogram. With 20 spectra from 1000 beats, the points fall at 0, 50, 100 and so
                 // on.
-                this.whiteNoiseSeries.Add(dataLine * ((double)sampleCount / (double)this.powerSpectralDensityStore.Count),
-                    10.0 * Math.Log10((double)this.whiteNoiseVarianceStore[dataLine]));
+                this.whiteNoiseSeries.Add(dataLine * ((double)sampleCount / this.powerSpectralDensityStore.Count),
+                    10.0 * Math.Log10(this.whiteNoiseVarianceStore[dataLine]));
 
             }
             // PaletteSteps is set twice in a row after the data has been added, ending at 200.
@@ -584,9 +582,9 @@ namespace Zephyr
 
             foreach (TabPage page in this.graphsTabControl.TabPages)
             {
-                foreach (var tChart in page.Controls)
+                foreach (var control in page.Controls)
                 {
-                    TChart chart = tChart as TChart;
+                    TChart chart = control as TChart;
                     if (chart != null)
                     {
                         // Automatic repainting is turned off while series are being filled, so
@@ -644,10 +642,9 @@ namespace Zephyr
                 for (int i = 0; i < this.whiteNoiseVarianceStore.Count; i++)
                 {
                     textFile.Write(this.whiteNoiseVarianceStore[i].ToString(CultureInfo.InvariantCulture) + ",");
-                    var tmpArray = this.coefficientsStore[i];
-                    foreach (var tmp in tmpArray)
+                    foreach (var coefficient in this.coefficientsStore[i])
                     {
-                        textFile.Write(tmp.ToString(CultureInfo.InvariantCulture) + ",");
+                        textFile.Write(coefficient.ToString(CultureInfo.InvariantCulture) + ",");
                     }
                     textFile.Write(Environment.NewLine);
                 }
@@ -657,8 +654,7 @@ namespace Zephyr
                 textFile.WriteLine("Frequency increases with column, each row is a new PSD.");
                 for (int i = 0; i < this.powerSpectralDensityStore.Count; i++)
                 {
-                    var localArray = this.powerSpectralDensityStore[i];
-                    foreach (var psdValue in localArray)
+                    foreach (var psdValue in this.powerSpectralDensityStore[i])
                     {
                         // Each value is followed by a comma, so every row ends with a trailing comma.
                         textFile.Write(psdValue.ToString(CultureInfo.InvariantCulture) + ",");
